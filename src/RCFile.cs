@@ -662,7 +662,7 @@ namespace LORVEVEX
                             // ReadSER2 also refills arySetData, this time with the three tariff
                             // seasons. The following line hands that list to the price data.
                             ReadSER2(aryBinary, allSpread, form.GetSilentAll());
-                            ((PriceData)CommonSetting.ScheduleData[(int)FrmMainRC.ItemCode.Sv_Tan_season2_from_to]).SetTimes(arySetData);
+                            ((PriceData)CommonSetting.ScheduleData[(int)FrmMainRC.ItemCode.Sv_Price]).SetTimes(arySetData);
 
                             break;
 
@@ -1498,9 +1498,9 @@ namespace LORVEVEX
             // selection changes with every SER1 file read.
             setting.Assign(HEAT_PUMP_Data);
 
-            // The price data is the shared ScheduleData entry keyed by Sv_Tan_season2_from_to.
+            // The price data is the shared ScheduleData entry keyed by Sv_Price.
             // ReadSER2 later sets its time table from arySetData.
-            PriceData priceData = (PriceData)CommonSetting.ScheduleData[(int)(FrmMainRC.ItemCode.Sv_Tan_season2_from_to)];
+            PriceData priceData = (PriceData)CommonSetting.ScheduleData[(int)(FrmMainRC.ItemCode.Sv_Price)];
 
             // Read_P turns an unset month byte of 0xFF into 0 before Read_2 decodes it, so an
             // unset month reads as 0.
@@ -3176,7 +3176,7 @@ namespace LORVEVEX
             aryBinary[(int)SD_SV_Pos.Sv_COP_12 + 1] = intBuff[0];
             aryBinary[(int)SD_SV_Pos.Sv_COP_12 + 2] = intBuff[1];
 
-            PriceData priceData = (PriceData)CommonSetting.ScheduleData[(int)(FrmMainRC.ItemCode.Sv_Tan_season2_from_to)];
+            PriceData priceData = (PriceData)CommonSetting.ScheduleData[(int)(FrmMainRC.ItemCode.Sv_Price)];
 
             aryBinary[(int)SD_SV_Pos.Sv_Tan_season2_from_to] = D0010;
             string strBuff = priceData.GetMonthFrom4SD(PriceData.SeasonType.Season2).ToString();
@@ -3354,7 +3354,7 @@ namespace LORVEVEX
             //--日ごとの書き込み位置
             int ivi = 0;
 
-            PriceData priceData = (PriceData)CommonSetting.ScheduleData[(int)(FrmMainRC.ItemCode.Sv_Tan_season2_from_to)];
+            PriceData priceData = (PriceData)CommonSetting.ScheduleData[(int)(FrmMainRC.ItemCode.Sv_Price)];
 
             for (int k = 0; k < 3; k++)
             {

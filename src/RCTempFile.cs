@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using PriceData = LORVEVEX.ScheduleData.PriceData;
-using OperationData = LORVEVEX.ScheduleData.OperationData;
+using PriceData = LORVEVEX.PriceData;
+using OperationData = LORVEVEX.OperationData;
 using C1.C1Excel;
 using System.IO;
 

@@ -1,0 +1,25 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace LORVEVEX
+{
+    static class Program
+    {
+        /// <summary>
+        /// 定義ファイルのフォルダ(実行ファイルと同じ場所の Teigi)
+        /// </summary>
+        public static string _dirTeigi;
+
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            _dirTeigi = Path.Combine(Application.StartupPath, "Teigi");
+            CommonSetting.UseLanguage = CommonSetting.DefaultLanguage;
+            CommonSetting.MultiLangInfo = new MultiLanguages((LanguageType)CommonSetting.UseLanguage);
+            Application.Run(new FrmMainRC());
+        }
+    }
+}
