@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace LORVEVEX
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// 定義ファイルのフォルダ(実行ファイルと同じ場所の Teigi)

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FarPoint.Win.Spread;
+using LORVEVEX;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LORVEVEX.Tests
+{
+    /// <summary>
+    /// Starts the settings window as Program.Main does and answers the modal dialogs it opens.
+    /// </summary>
+    internal static class Ui
+    {
+        /// <summary>What Program.Main sets before it runs FrmMainRC.</summary>
+        public static void SetUpLikeMain()
+        {
+            Program._dirTeigi = Path.Combine(Application.StartupPath, "Teigi");
+            CommonSetting.UseLanguage = CommonSetting.DefaultLanguage;
+            CommonSetting.MultiLangInfo = new MultiLanguages((LanguageType)CommonSetting.UseLanguage);
+        }
+
+        /// <summary>Opens the main window, ticking the given category boxes in the category dialog.</summary>
+        public static FrmMainRC OpenMain(bool dhw = true, bool zone2 = false, bool boiler = false, bool cooling = false, bool valve = false, string comDirectory = "")
+        {
+            SetUpLikeMain();
+            MainRCFTC6Config config = new MainRCFTC6Config { ComDirectory = comDirectory };
+            Config.Save(config);
+            FrmMainRC form = new FrmMainRC();
+            Answer(dialog =>
+            {
+                if (!(dialog is SelectCategoryForm))
+                {
+                    return false;
+                }
+                check(dialog, "dhwCheckBox", dhw);
+                check(dialog, "zoneCheckBox", zone2);
+                check(dialog, "boilerCheckBox", boiler);
+                check(dialog, "coolingCheckBox", cooling);
+                check(dialog, "zoneValveCheckBox", valve);
+                ((Button)dialog.Controls.Find("okButton", true)[0]).PerformClick();
+                return true;
+            }, () => form.Show());
+            return form;
+        }
+
+        private static void check(Form dialog, string name, bool value)
+        {
+            ((CheckBox)dialog.Controls.Find(name, true)[0]).Checked = value;
+        }
+
+        /// <summary>
+        /// Runs the action; every modal window it opens is handed to the answer, and closed with the
+        /// given result when the answer leaves it open. Returns the texts of the windows closed so.
+        /// </summary>
+        public static List<string> Answer(Func<Form, bool> answer, Action action, DialogResult result = DialogResult.OK)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (before.Contains(dialog) || !dialog.Visible || !dialog.Modal)
+                    {
+                        continue;
+                    }
+                    before.Add(dialog);
+                    if (answer(dialog))
+                    {
+                        continue;
+                    }
+                    texts.Add(string.Join("\n", allTexts(dialog)));
+                    dialog.DialogResult = result;
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        /// <summary>Answers each message box with the result and returns the messages shown.</summary>
+        public static List<string> Messages(Action action, DialogResult result = DialogResult.OK)
+        {
+            return Answer(dialog => false, action, result);
+        }
+
+        private static IEnumerable<string> allTexts(Control control)
+        {
+            yield return control.Text;
+            // A message box may paint its message instead of holding it in a child control.
+            foreach (var field in control.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+            {
+                if (field.FieldType == typeof(string) && field.DeclaringType.Assembly == typeof(Form).Assembly)
+                {
+                    yield return (string)field.GetValue(control);
+                }
+            }
+            foreach (Control child in control.Controls)
+            {
+                foreach (string text in allTexts(child))
+                {
+                    yield return text;
+                }
+            }
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static int RowOf(FpSpread spread, FrmMainRC.ItemCode code)
+        {
+            int row = -1, column = -1;
+            spread.Search(0, ((int)code).ToString(), false, true, true, false, 0, 9, spread.ActiveSheet.RowCount - 1, 9, ref row, ref column);
+            return row;
+        }
+
+        /// <summary>The user picks a value in a setting cell: editor opened, value committed, editor closed.</summary>
+        public static void Edit(FpSpread spread, FrmMainRC.ItemCode code, object value)
+        {
+            int row = RowOf(spread, code);
+            spread.ActiveSheet.SetActiveCell(row, 8);
+            spread.EditMode = true;
+            spread.ActiveSheet.SetValue(row, 8, value);
+            spread.EditMode = false;
+        }
+
+        public static string MessageText(FormId form, int id)
+        {
+            return CommonSetting.MultiLangInfo.GetMessage(form, id);
+        }
+    }
+}
