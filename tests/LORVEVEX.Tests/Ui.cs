@@ -54,8 +54,7 @@ namespace LORVEVEX.Tests
         }
 
         /// <summary>
-        /// Runs the action; every modal window it opens is handed to the answer, and closed with the
-        /// given result when the answer leaves it open. Returns the texts of the windows closed so.
+        /// Runs the action; every modal window it opens is handed to the answer, and closed when the answer leaves it open (a message box with the given result). Returns the texts of the windows closed so.
         /// </summary>
         public static List<string> Answer(Func<Form, bool> answer, Action action, DialogResult result = DialogResult.OK)
         {
@@ -76,7 +75,8 @@ namespace LORVEVEX.Tests
                         continue;
                     }
                     texts.Add(string.Join("\n", allTexts(dialog)));
-                    dialog.DialogResult = result;
+                    // Message boxes get the given answer; other dialogs (a folder dialog) are confirmed.
+                    dialog.DialogResult = dialog.GetType().Name.Contains("MessageBox") ? result : DialogResult.OK;
                 }
             };
             timer.Start();

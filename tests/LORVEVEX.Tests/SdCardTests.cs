@@ -1,0 +1,52 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FarPoint.Win.Spread;
+using LORVEVEX;
+using Xunit;
+using Code = LORVEVEX.FrmMainRC.ItemCode;
+
+namespace LORVEVEX.Tests
+{
+    public class SdCardTests
+    {
+        [Fact]
+        public void ASetWrittenByWriteReadsBackTheSameSettings()
+        {
+            // The folder chosen in both folder dialogs: the card's SETTING folder.
+            string folder = Path.Combine(Path.GetTempPath(), "lorvevex-sd-" + System.Guid.NewGuid().ToString("N"), "SETTING");
+            Directory.CreateDirectory(folder);
+            FrmMainRC form = Ui.OpenMain(zone2: true, comDirectory: folder);
+            try
+            {
+                FpSpread all = Ui.Find<FpSpread>(form, "allSettingSpread");
+                Ui.Edit(Ui.Find<FpSpread>(form, "setting01Spread"), Code.DHW_tank_temp, 55);
+                Ui.Edit(Ui.Find<FpSpread>(form, "setting02Spread"), Code.Ht_Z2_Target_room_temp, "22.5");
+                var before = all.ActiveSheet;
+                string[] expected = Enumerable.Range(0, before.RowCount).Select(r => before.GetText(r, 8)).ToArray();
+
+                var written = Ui.Messages(() => Ui.Find<Button>(form, "writeButton").PerformClick());
+                Assert.Equal(16, Directory.GetFiles(folder, "*.DAT").Length);
+
+                FrmMainRC.SetSpreadValue(Ui.Find<FpSpread>(form, "setting01Spread"), Code.DHW_tank_temp, 40);
+                var read = Ui.Messages(() => Ui.Find<Button>(form, "readButton").PerformClick(), DialogResult.No);
+
+                string[] actual = Enumerable.Range(0, before.RowCount).Select(r => all.ActiveSheet.GetText(r, 8)).ToArray();
+                for (int r = 0; r < expected.Length; r++)
+                {
+                    // Values of items the category excludes are hidden (drawn in the control colour).
+                    if (all.ActiveSheet.Cells[r, 8].ForeColor == System.Drawing.SystemColors.Control)
+                    {
+                        continue;
+                    }
+                    Assert.True(expected[r] == actual[r], all.ActiveSheet.GetText(r, 9) + ": " + expected[r] + " != " + actual[r]);
+                }
+                Assert.Equal("55", FrmMainRC.GetSpreadText(Ui.Find<FpSpread>(form, "setting01Spread"), Code.DHW_tank_temp));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
