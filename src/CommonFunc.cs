@@ -804,7 +804,8 @@ namespace LORVEVEX
             {
                 Columns =
                 {
-                    COMBO_VALUE_NAME,
+                    // Typed as int, so that SelectedValue set from an int finds its row.
+                    { COMBO_VALUE_NAME, typeof(int) },
                     COMBO_DISPLAY_NAME
                 },
             };

@@ -20,6 +20,7 @@ namespace LORVEVEX {
 
 		private const int DAY_MAX = 7;
 		private const int SEQ_MAX = 5;
+		private const string FIRST_TIME = "00:00";
 
 		private Dictionary<PriceId,decimal?> _prices;
 		private Dictionary<SeasonType,int> _monthFrom;
@@ -60,7 +61,9 @@ namespace LORVEVEX {
 				_monthTo[season] = 0;
 				string[,] times = new string[DAY_MAX + 1,SEQ_MAX + 1];
 				for(int day = 1;day <= DAY_MAX;day++) {
-					for(int seq = 1;seq <= SEQ_MAX;seq++) {
+					// 1時制は 0:00 から始まる
+					times[day,1] = FIRST_TIME;
+					for(int seq = 2;seq <= SEQ_MAX;seq++) {
 						times[day,seq] = string.Empty;
 					}
 				}
@@ -245,7 +248,7 @@ namespace LORVEVEX {
 					for(int seq = SEQ_MAX;seq >= 1;seq--) {
 						used |= !IsEmptyTime(season,day,seq);
 						if(used) {
-							isSetting = true;
+							isSetting |= _priceIds[season][day,seq] != 0;
 							isValid &= IsValidTime(season,day,seq) && _prices[(PriceId)_priceIds[season][day,seq]].HasValue;
 						}
 					}

@@ -70,13 +70,34 @@ namespace LORVEVEX.Tests
                         continue;
                     }
                     before.Add(dialog);
-                    if (answer(dialog))
+                    // Answered after this tick, so that a dialog the answer opens is answered by a later tick.
+                    Form shown = dialog;
+                    shown.BeginInvoke((Action)(() =>
                     {
-                        continue;
-                    }
-                    texts.Add(string.Join("\n", allTexts(dialog)));
-                    // Message boxes get the given answer; other dialogs (a folder dialog) are confirmed.
-                    dialog.DialogResult = dialog.GetType().Name.Contains("MessageBox") ? result : DialogResult.OK;
+                        try
+                        {
+                            if (answer(shown))
+                            {
+                                if (shown.DialogResult == DialogResult.None)
+                                {
+                                    // The answer did not close it: cancel, so the test fails instead of waiting.
+                                    texts.Add("left open: " + shown.Text);
+                                    shown.DialogResult = DialogResult.Cancel;
+                                }
+                                return;
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            // A failed answer closes the dialog, so the test fails instead of waiting.
+                            texts.Add(ex.ToString());
+                            shown.DialogResult = DialogResult.Cancel;
+                            return;
+                        }
+                        texts.Add(string.Join("\n", allTexts(shown)));
+                        // Message boxes get the given answer; other dialogs (a folder dialog) are confirmed.
+                        shown.DialogResult = shown.GetType().Name.Contains("MessageBox") ? result : DialogResult.OK;
+                    }));
                 }
             };
             timer.Start();
@@ -138,6 +159,24 @@ namespace LORVEVEX.Tests
             spread.EditMode = true;
             spread.ActiveSheet.SetValue(row, 8, value);
             spread.EditMode = false;
+        }
+
+        /// <summary>The user clicks the button in an item's setting cell.</summary>
+        public static void ClickButtonCell(FpSpread spread, FrmMainRC.ItemCode code)
+        {
+            int row = RowOf(spread, code);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            var bounds = (System.Drawing.Rectangle)typeof(FpSpread).GetMethod("cellBounds", flags).Invoke(spread, new object[] { row, 8 });
+            var click = new MouseEventArgs(MouseButtons.Left, 1, bounds.X + 5, bounds.Y + 5, 0);
+            typeof(Control).GetMethod("OnMouseDown", flags).Invoke(spread, new object[] { click });
+        }
+
+        /// <summary>The user chooses a text in a list box of a dialog (the list is filled when the box is entered).</summary>
+        public static void Choose(Form dialog, string name, string text)
+        {
+            ComboBox combo = Find<ComboBox>(dialog, name);
+            combo.Focus();
+            combo.Text = text;
         }
 
         public static string MessageText(FormId form, int id)
