@@ -179,6 +179,44 @@ namespace LORVEVEX.Tests
             combo.Text = text;
         }
 
+        /// <summary>The user clicks a menu item of the window.</summary>
+        public static void Menu(Form form, string name)
+        {
+            menuItem(Find<MenuStrip>(form, "menuStrip").Items, name).PerformClick();
+        }
+
+        private static ToolStripItem menuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripItem found = item.Name == name ? item
+                    : item is ToolStripMenuItem ? menuItem(((ToolStripMenuItem)item).DropDownItems, name) : null;
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The user types a file's full path into a file dialog and confirms it.</summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            List<Control> controls = new List<Control>();
+            collect(dialog, controls);
+            controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            controls.OfType<Button>().First(b => b.Text.Contains("Open") || b.Text.Contains("Save")).PerformClick();
+        }
+
+        private static void collect(Control control, List<Control> controls)
+        {
+            foreach (Control child in control.Controls)
+            {
+                controls.Add(child);
+                collect(child, controls);
+            }
+        }
+
         public static string MessageText(FormId form, int id)
         {
             return CommonSetting.MultiLangInfo.GetMessage(form, id);

@@ -1,0 +1,103 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using C1.C1Excel;
+using FarPoint.Win.Spread;
+using LORVEVEX;
+using Xunit;
+using Code = LORVEVEX.FrmMainRC.ItemCode;
+
+namespace LORVEVEX.Tests
+{
+    public class SettingsFileTests
+    {
+        private static string tempFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "lorvevex-file-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>Chooses the path in a file dialog (a common dialog form); message boxes are answered as Ui.Answer does.</summary>
+        private static System.Func<Form, bool> fileDialog(string path)
+        {
+            return dialog =>
+            {
+                if (!dialog.GetType().FullName.Contains("CommonDialog"))
+                {
+                    return false;
+                }
+                Ui.ChooseFile(dialog, path);
+                return true;
+            };
+        }
+
+        [Fact]
+        public void ASavedSettingsFileOpensAgainWithItsValues()
+        {
+            string path = Path.Combine(tempFolder(), "saved.xls");
+            FrmMainRC form = Ui.OpenMain();
+            try
+            {
+                FpSpread hotWater = Ui.Find<FpSpread>(form, "setting01Spread");
+                Ui.Edit(hotWater, Code.DHW_tank_temp, 55);
+                var saved = Ui.Answer(fileDialog(path), () => Ui.Menu(form, "saveAsToolStripMenuItem"));
+                Assert.True(File.Exists(path), string.Join("##", saved));
+
+                Ui.Edit(hotWater, Code.DHW_tank_temp, 45);
+                var opened = Ui.Answer(fileDialog(path), () => Ui.Menu(form, "openToolStripMenuItem"), DialogResult.No);
+
+                Assert.Equal("55", FrmMainRC.GetSpreadText(hotWater, Code.DHW_tank_temp));
+                Assert.Contains("saved.xls", form.Text);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AFileThatIsNoSettingsFileIsRefused()
+        {
+            string path = Path.Combine(tempFolder(), "other.xls");
+            C1XLBook book = new C1XLBook();
+            book.Sheets[0][0, 0].Value = "something else";
+            book.Save(path);
+            FrmMainRC form = Ui.OpenMain();
+            try
+            {
+                var messages = Ui.Answer(fileDialog(path), () => Ui.Menu(form, "openToolStripMenuItem"));
+                Assert.Contains(messages, m => m.Contains(Ui.MessageText(FormId.MainRC, 120)));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheExcelReportHoldsTheSettingsAndASheetForEachEditableSchedule()
+        {
+            string path = Path.Combine(tempFolder(), "report.xls");
+            FrmMainRC form = Ui.OpenMain();
+            try
+            {
+                var messages = Ui.Answer(fileDialog(path), () => Ui.Find<Button>(form, "excelButton").PerformClick());
+                Assert.True(File.Exists(path), string.Join("##", messages));
+
+                C1XLBook book = CommonFunc.LoadExcel(path);
+                string[] names = book.Sheets.Select(sheet => sheet.Name).ToArray();
+                Assert.Equal(CommonSetting.MultiLangInfo.GetCaption(FormId.MainRC, 300), names[0]);
+                Assert.Contains(CommonSetting.MultiLangInfo.GetCaption(FormId.MainRC, 310), names);
+                Assert.DoesNotContain(CommonSetting.MultiLangInfo.GetCaption(FormId.MainRC, 410), names);
+                Assert.Equal("50", CommonFunc.GetExcelCellValue(book.Sheets[0], 2, 8));
+                Assert.Equal(9, book.Sheets[0].Columns.Count);
+                book.Dispose();
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
