@@ -1,0 +1,64 @@
+using System.Windows.Forms;
+using FarPoint.Win.Spread;
+using LORVEVEX;
+using Xunit;
+using Code = LORVEVEX.FrmMainRC.ItemCode;
+
+namespace LORVEVEX.Tests
+{
+    public class OptionTests
+    {
+        [Fact]
+        public void ColumnsUncheckedInTheOptionsAreHiddenOnEveryGridAndKept()
+        {
+            FrmMainRC form = Ui.OpenMain();
+            try
+            {
+                Ui.Answer(dialog =>
+                {
+                    if (!(dialog is MainRCOptionForm))
+                    {
+                        return false;
+                    }
+                    Ui.Find<CheckBox>(dialog, "unitCheckBox").Checked = false;
+                    Ui.Find<Button>(dialog, "okButton").PerformClick();
+                    return true;
+                }, () => Ui.Menu(form, "settingToolStripMenuItem"));
+
+                foreach (string name in new[] { "setting01Spread", "setting06Spread", "allSettingSpread" })
+                {
+                    SheetView sheet = Ui.Find<FpSpread>(form, name).ActiveSheet;
+                    Assert.False(sheet.Columns[5].Visible);
+                    Assert.True(sheet.Columns[4].Visible);
+                }
+                MainRCFTC6Config config;
+                Config.Load(out config);
+                Assert.False(config.IsVisibleUnit);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ClosingWithEditsAsksAndCancelKeepsTheWindowOpen()
+        {
+            FrmMainRC form = Ui.OpenMain();
+            try
+            {
+                Ui.Edit(Ui.Find<FpSpread>(form, "setting01Spread"), Code.DHW_tank_temp, 55);
+                var messages = Ui.Messages(() => Ui.Find<Button>(form, "exitButton").PerformClick(), DialogResult.Cancel);
+                Assert.Contains(messages, m => m.Contains(Ui.MessageText(FormId.MainRC, 70)));
+                Assert.True(form.Visible);
+
+                Ui.Messages(() => Ui.Find<Button>(form, "exitButton").PerformClick(), DialogResult.No);
+                Assert.False(form.Visible);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
