@@ -24,7 +24,7 @@ namespace LORVEVEX
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
             // In pie mode a tick does not show or hide a series. It returns early, so
             // DataSet_show_Hide never runs for a pie.
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 // Graph.T18_Btn_Chk is Tab 18's own table, indexed by the same position as the
                 // array. Passing another tab's table would recolour against the wrong state.
@@ -43,7 +43,7 @@ namespace LORVEVEX
         private void ChkTb18_02_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 1, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -57,7 +57,7 @@ namespace LORVEVEX
         private void ChkTb18_03_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 2, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -69,7 +69,7 @@ namespace LORVEVEX
         private void ChkTb18_04_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 3, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -81,7 +81,7 @@ namespace LORVEVEX
         private void ChkTb18_05_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 4, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -95,7 +95,7 @@ namespace LORVEVEX
         private void ChkTb18_06_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 5, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -107,7 +107,7 @@ namespace LORVEVEX
         private void ChkTb18_07_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 6, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -119,7 +119,7 @@ namespace LORVEVEX
         private void ChkTb18_08_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 7, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -131,7 +131,7 @@ namespace LORVEVEX
         private void ChkTb18_09_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 8, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -143,7 +143,7 @@ namespace LORVEVEX
         private void ChkTb18_10_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 9, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -155,7 +155,7 @@ namespace LORVEVEX
         private void ChkTb18_11_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 10, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -167,7 +167,7 @@ namespace LORVEVEX
         private void ChkTb18_12_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 11, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -179,7 +179,7 @@ namespace LORVEVEX
         private void ChkTb18_13_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 12, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -191,7 +191,7 @@ namespace LORVEVEX
         private void ChkTb18_14_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb18_01, ChkTb18_02, ChkTb18_03, ChkTb18_04, ChkTb18_05, ChkTb18_06, ChkTb18_07, ChkTb18_08, ChkTb18_09, ChkTb18_10, ChkTb18_11, ChkTb18_12, ChkTb18_13, ChkTb18_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 13, Graph.T18_Btn_Chk);
                 TabGraph_View();
@@ -212,7 +212,7 @@ namespace LORVEVEX
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
             // As on Tab 18, pie mode redraws the graph and returns before any series visibility
             // changes.
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 // The position is 0 because ChkTb19_01 comes first in the array above.
                 Pie_Chk_Box_BackColor_set(b, 0, Graph.T19_Btn_Chk);
@@ -227,7 +227,7 @@ namespace LORVEVEX
         private void ChkTb19_02_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 1, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -239,7 +239,7 @@ namespace LORVEVEX
         private void ChkTb19_03_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 2, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -251,7 +251,7 @@ namespace LORVEVEX
         private void ChkTb19_04_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 3, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -263,7 +263,7 @@ namespace LORVEVEX
         private void ChkTb19_05_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 4, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -275,7 +275,7 @@ namespace LORVEVEX
         private void ChkTb19_06_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 5, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -287,7 +287,7 @@ namespace LORVEVEX
         private void ChkTb19_07_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 6, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -299,7 +299,7 @@ namespace LORVEVEX
         private void ChkTb19_08_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 7, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -311,7 +311,7 @@ namespace LORVEVEX
         private void ChkTb19_09_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 8, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -323,7 +323,7 @@ namespace LORVEVEX
         private void ChkTb19_10_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 9, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -335,7 +335,7 @@ namespace LORVEVEX
         private void ChkTb19_11_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 10, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -347,7 +347,7 @@ namespace LORVEVEX
         private void ChkTb19_12_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 11, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -359,7 +359,7 @@ namespace LORVEVEX
         private void ChkTb19_13_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 12, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -371,7 +371,7 @@ namespace LORVEVEX
         private void ChkTb19_14_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb19_01, ChkTb19_02, ChkTb19_03, ChkTb19_04, ChkTb19_05, ChkTb19_06, ChkTb19_07, ChkTb19_08, ChkTb19_09, ChkTb19_10, ChkTb19_11, ChkTb19_12, ChkTb19_13, ChkTb19_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 13, Graph.T19_Btn_Chk);
                 TabGraph_View();
@@ -392,7 +392,7 @@ namespace LORVEVEX
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
             // In pie mode the tab is recoloured and redrawn, and the method returns. Series
             // visibility is left alone.
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 // Graph.T20_Btn_Chk is read with the same positional index as the array.
                 Pie_Chk_Box_BackColor_set(b, 0, Graph.T20_Btn_Chk);
@@ -406,7 +406,7 @@ namespace LORVEVEX
         private void ChkTb20_02_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 1, Graph.T20_Btn_Chk);
                 TabGraph_View();
@@ -418,7 +418,7 @@ namespace LORVEVEX
         private void ChkTb20_03_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 2, Graph.T20_Btn_Chk);
                 TabGraph_View();
@@ -430,7 +430,7 @@ namespace LORVEVEX
         private void ChkTb20_04_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 3, Graph.T20_Btn_Chk);
                 TabGraph_View();
@@ -442,7 +442,7 @@ namespace LORVEVEX
         private void ChkTb20_05_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 4, Graph.T20_Btn_Chk);
                 TabGraph_View();
@@ -454,7 +454,7 @@ namespace LORVEVEX
         private void ChkTb20_06_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 5, Graph.T20_Btn_Chk);
                 TabGraph_View();
@@ -466,7 +466,7 @@ namespace LORVEVEX
         private void ChkTb20_07_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 6, Graph.T20_Btn_Chk);
                 TabGraph_View();
@@ -478,7 +478,7 @@ namespace LORVEVEX
         private void ChkTb20_08_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox[] b = new CheckBox[] { ChkTb20_01, ChkTb20_02, ChkTb20_03, ChkTb20_04, ChkTb20_05, ChkTb20_06, ChkTb20_07, ChkTb20_08, ChkTb20_09, ChkTb20_10, ChkTb20_11, ChkTb20_12, ChkTb20_13, ChkTb20_14 };
-            if (this._GraphSyu == Graph.GraphSyu.Pie)
+            if (_GraphSyu == Graph.GraphSyu.Pie)
             {
                 Pie_Chk_Box_BackColor_set(b, 7, Graph.T20_Btn_Chk);
                 TabGraph_View();

@@ -6,8 +6,6 @@ using C1.Win.C1Chart;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
 using System.Drawing.Drawing2D;
-using static C1.Win.C1Chart.C1ChartBase;
-using C1.Win.C1Chart.Extened;
 
 namespace LORVEVEX
 {

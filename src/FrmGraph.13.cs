@@ -3,7 +3,6 @@ using System.IO;
 using C1.Win.C1Chart;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using FarPoint.Win.Spread.Model;
 
 namespace LORVEVEX
 {

@@ -6,8 +6,6 @@ using Xml = System.Xml;
 using RegFarPoint = FarPoint.Win.Spread.CellType;
 using Farpoint = FarPoint.Win.Spread;
 
-using XmlGraph;
-using CommonComponent;
 using C1.C1Excel;
 using C1.Win.C1Chart;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using C1.Excel;
 using System.Drawing.Imaging;
 using FarPoint.Excel;
 

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 
 // LORVEVEX
-using LORVEVEX.Class;
 
 namespace LORVEVEX
 {

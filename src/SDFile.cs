@@ -108,7 +108,7 @@ namespace LORVEVEX
         private static bool TryParseDirPath(string dir, out int year, out int month, out int day)
         {
             // The separator is a backslash only, so paths that use '/' never produce three parts.
-            string[] dirNames = dir.Substring(dir.Length - 10, 10).Split(new char[] { '\\' });
+            string[] dirNames = dir.Substring(dir.Length - 10, 10).Split(new char[] { '\\', Path.DirectorySeparatorChar });
             if (dirNames.Length == 3 &&
                 (dirNames[0].Length == 4 && int.TryParse(dirNames[0], out year)) &&
                 (dirNames[1].Length == 2 && int.TryParse(dirNames[1], out month)) &&

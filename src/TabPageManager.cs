@@ -28,6 +28,14 @@ namespace LORVEVEX
         }
 
         /// <summary>
+        /// 作成時の順で index 番目の TabPage
+        /// </summary>
+        public TabPage GetTabPage(int index)
+        {
+            return _pages[index];
+        }
+
+        /// <summary>
         /// 指定番号の TabPage を表示・非表示にする(表示順は作成時の順)
         /// </summary>
         public void ChangeTabPageVisible(int index, bool visible)
