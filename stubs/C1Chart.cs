@@ -33,18 +33,36 @@ namespace C1.Win.C1Chart
 
     public class ChartDataSeries
     {
+        private SeriesDisplayEnum _display;
+        internal Control Owner;
+
         public ChartDataArray X { get; } = new ChartDataArray();
         public ChartDataArray Y { get; } = new ChartDataArray();
-        public SeriesDisplayEnum Display { get; set; }
+
+        /// <summary>Showing or hiding a series repaints its chart.</summary>
+        public SeriesDisplayEnum Display
+        {
+            get { return _display; }
+            set
+            {
+                _display = value;
+                if (Owner != null)
+                {
+                    Owner.Invalidate();
+                }
+            }
+        }
         public string Label { get; set; }
         public Color Color { get; set; } = Color.Blue;
     }
 
     public class ChartDataSeriesCollection : List<ChartDataSeries>
     {
+        internal Control Owner;
+
         public ChartDataSeries AddNewSeries()
         {
-            ChartDataSeries series = new ChartDataSeries();
+            ChartDataSeries series = new ChartDataSeries { Owner = Owner };
             Add(series);
             return series;
         }
@@ -62,13 +80,23 @@ namespace C1.Win.C1Chart
 
     public class ChartGroup
     {
+        internal ChartGroup(Control owner)
+        {
+            ChartData.SeriesList.Owner = owner;
+        }
+
         public ChartData ChartData { get; } = new ChartData();
         public Chart2DTypeEnum ChartType { get; set; }
     }
 
     public class ChartGroups
     {
-        private readonly ChartGroup[] _groups = { new ChartGroup(), new ChartGroup() };
+        private readonly ChartGroup[] _groups;
+
+        internal ChartGroups(Control owner)
+        {
+            _groups = new[] { new ChartGroup(owner), new ChartGroup(owner) };
+        }
 
         public ChartGroup this[int index] { get { return _groups[index]; } }
         public ChartGroup Group0 { get { return _groups[0]; } }
@@ -95,6 +123,7 @@ namespace C1.Win.C1Chart
     {
         public C1Chart()
         {
+            ChartGroups = new ChartGroups(this);
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
             BackColor = Color.White;
         }
@@ -102,7 +131,7 @@ namespace C1.Win.C1Chart
         public void BeginInit() { }
         public void EndInit() { }
 
-        public ChartGroups ChartGroups { get; } = new ChartGroups();
+        public ChartGroups ChartGroups { get; }
         public ValueLabel Marker { get; } = new ValueLabel();
         public string AxisXText { get; set; }
         public string AxisYText { get; set; }
@@ -214,22 +243,29 @@ namespace C1.Win.C1Chart
             }
         }
 
+        /// <summary>A pie of the first visible series: one slice per point.</summary>
         private void paintPie(Graphics g)
         {
-            List<ChartDataSeries> series = visible(0).ToList();
-            float total = series.Sum(s => Math.Abs(((float[])s.Y.CopyDataOut()).Sum()));
+            ChartDataSeries series = visible(0).Concat(visible(1)).FirstOrDefault();
+            if (series == null)
+            {
+                return;
+            }
+            float[] y = (float[])series.Y.CopyDataOut();
+            DateTime[] x = xValues;
+            float total = y.Sum(v => Math.Abs(v));
             Rectangle area = plotArea;
             int size = Math.Min(area.Width, area.Height);
             Rectangle pie = new Rectangle(area.Left, area.Top, size, size);
+            TextRenderer.DrawText(g, series.Label, Font, new Point(pie.Right + 10, pie.Top), Color.Black);
             float start = 0;
-            foreach (ChartDataSeries s in series)
+            for (int i = 0; i < y.Length; i++)
             {
-                float sweep = total == 0 ? 0 : Math.Abs(((float[])s.Y.CopyDataOut()).Sum()) / total * 360;
-                using (Brush brush = new SolidBrush(s.Color))
+                float sweep = total == 0 ? 0 : Math.Abs(y[i]) / total * 360;
+                using (Brush brush = new SolidBrush(Color.FromArgb(255, (i * 67) % 256, (i * 131 + 80) % 256, (i * 199 + 160) % 256)))
                 {
                     g.FillPie(brush, pie, start, sweep);
                 }
-                TextRenderer.DrawText(g, s.Label, Font, new Point(pie.Right + 10, pie.Top + 16 * series.IndexOf(s)), s.Color);
                 start += sweep;
             }
         }

@@ -182,7 +182,7 @@ namespace LORVEVEX.Tests
         /// <summary>The user clicks a menu item of the window.</summary>
         public static void Menu(Form form, string name)
         {
-            menuItem(Find<MenuStrip>(form, "menuStrip").Items, name).PerformClick();
+            menuItem(form.Controls.OfType<MenuStrip>().First().Items, name).PerformClick();
         }
 
         private static ToolStripItem menuItem(ToolStripItemCollection items, string name)
