@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using LORVEVEX;
@@ -34,6 +35,32 @@ namespace LORVEVEX.Tests
                 MainRCFTC6Config config;
                 Config.Load(out config);
                 Assert.False(config.IsVisibleUnit);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ADraggedColumnWidthIsCopiedToEveryGridAndCanBeReturned()
+        {
+            FrmMainRC form = Ui.OpenMain();
+            try
+            {
+                FpSpread first = Ui.Find<FpSpread>(form, "setting01Spread");
+                float width = first.ActiveSheet.Columns[2].Width;
+                int edge = (int)(first.ActiveSheet.Columns[0].Width + first.ActiveSheet.Columns[1].Width + width);
+                // The user drags the right edge of the third column header 40 pixels to the right.
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                foreach (var step in new[] { Tuple.Create("OnMouseDown", edge), Tuple.Create("OnMouseMove", edge + 40), Tuple.Create("OnMouseUp", edge + 40) })
+                {
+                    typeof(Control).GetMethod(step.Item1, flags).Invoke(first, new object[] { new MouseEventArgs(MouseButtons.Left, 1, step.Item2, 5, 0) });
+                }
+
+                Assert.Equal(width + 40, Ui.Find<FpSpread>(form, "allSettingSpread").ActiveSheet.Columns[2].Width);
+                Ui.Menu(form, "returnColWidthToolStripMenuItem");
+                Assert.Equal(width, Ui.Find<FpSpread>(form, "setting04Spread").ActiveSheet.Columns[2].Width);
             }
             finally
             {

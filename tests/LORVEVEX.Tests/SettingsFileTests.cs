@@ -33,7 +33,7 @@ namespace LORVEVEX.Tests
         }
 
         [Fact]
-        public void ASavedSettingsFileOpensAgainWithItsValues()
+        public void ASavedSettingsFileOpensAgainAndNewReturnsToTheDefaults()
         {
             string path = Path.Combine(tempFolder(), "saved.xls");
             FrmMainRC form = Ui.OpenMain();
@@ -49,6 +49,12 @@ namespace LORVEVEX.Tests
 
                 Assert.Equal("55", FrmMainRC.GetSpreadText(hotWater, Code.DHW_tank_temp));
                 Assert.Contains("saved.xls", form.Text);
+
+                // New, with the question answered No (do not keep), goes back to the defaults.
+                Ui.Edit(hotWater, Code.DHW_tank_temp, 45);
+                Ui.Messages(() => Ui.Menu(form, "newToolStripMenuItem"), DialogResult.No);
+                Assert.Equal("50", FrmMainRC.GetSpreadText(hotWater, Code.DHW_tank_temp));
+                Assert.DoesNotContain("saved.xls", form.Text);
             }
             finally
             {
