@@ -123,11 +123,11 @@ namespace LORVEVEX {
 		}
 
 		public int GetMonthFrom4SD(SeasonType season) {
-			return _monthFrom[season];
+			return GetMonthFrom(season);
 		}
 
 		public int GetMonthTo4SD(SeasonType season) {
-			return _monthTo[season];
+			return GetMonthTo(season);
 		}
 		#endregion
 
@@ -166,11 +166,11 @@ namespace LORVEVEX {
 		}
 
 		public string GetTime4SD(SeasonType season,int day,int seq) {
-			return _times[season][day,seq];
+			return GetTime(season,day,seq);
 		}
 
 		public int GetPriceId4SD(SeasonType season,int day,int seq) {
-			return _priceIds[season][day,seq];
+			return GetPriceId(season,day,seq);
 		}
 		#endregion
 

@@ -66,11 +66,6 @@ namespace C1.Win.C1Chart
             Add(series);
             return series;
         }
-
-        public void RemoveAll()
-        {
-            Clear();
-        }
     }
 
     public class ChartData
@@ -100,7 +95,6 @@ namespace C1.Win.C1Chart
 
         public ChartGroup this[int index] { get { return _groups[index]; } }
         public ChartGroup Group0 { get { return _groups[0]; } }
-        public ChartGroup Group1 { get { return _groups[1]; } }
     }
 
     /// <summary>The movable time marker; Changed is raised with the marker as sender when it moves.</summary>

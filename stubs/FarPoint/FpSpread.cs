@@ -329,7 +329,7 @@ namespace FarPoint.Win.Spread
                     if (border.Bottom) g.DrawLine(pen, bounds.Left, bounds.Bottom - 1, bounds.Right - 1, bounds.Bottom - 1);
                 }
             }
-            if (Focused && row == sheet.ActiveRow && column == sheet.ActiveColumn || ContainsFocus && row == sheet.ActiveRow && column == sheet.ActiveColumn)
+            if (ContainsFocus && row == sheet.ActiveRow && column == sheet.ActiveColumn)
             {
                 using (Pen pen = new Pen(SystemColors.Highlight, 2))
                 {
@@ -389,7 +389,6 @@ namespace FarPoint.Win.Spread
             {
                 return;
             }
-            CellData data = ActiveSheet.Data(row, column);
             if (!ActiveSheet.Columns[column].CanFocus)
             {
                 return;
@@ -457,7 +456,6 @@ namespace FarPoint.Win.Spread
                 e.Handled = true;
                 return;
             }
-            SheetView sheet = ActiveSheet;
             switch (e.KeyCode)
             {
                 case Keys.Up: moveBy(-1); break;
@@ -684,11 +682,6 @@ namespace FarPoint.Win.Spread
         }
 
         private void editor_KeyDown(object sender, KeyEventArgs e)
-        {
-            OnKeyDownFromEditor(e);
-        }
-
-        private void OnKeyDownFromEditor(KeyEventArgs e)
         {
             // Keys pressed in the editor reach the spread's KeyDown handlers first.
             base.OnKeyDown(e);

@@ -17,18 +17,6 @@ namespace LORVEVEX.Tests
                 .Select(s => (float[])s.Y.CopyDataOut()).ToArray();
         }
 
-        private static Func<Form, bool> fileDialog(string path)
-        {
-            return dialog =>
-            {
-                if (!dialog.GetType().FullName.Contains("CommonDialog") || dialog.Text.Contains("Folder"))
-                {
-                    return false;
-                }
-                Ui.ChooseFile(dialog, path);
-                return true;
-            };
-        }
 
         [Fact]
         public void ASavedCsvOpensAgainAndDrawsTheSameCharts()
@@ -43,9 +31,9 @@ namespace LORVEVEX.Tests
                 Ui.Find<TabControl>(form, "TabGraph").SelectedIndex = 1;
                 float[][] drawn = series(chart);
 
-                Ui.Answer(fileDialog(csv), () => Ui.Menu(form, "MnuSaveAs"));
+                Ui.Answer(Ui.FileDialog(csv), () => Ui.Menu(form, "MnuSaveAs"));
                 Graph.aryLog.Clear();
-                Ui.Answer(fileDialog(csv), () => Ui.Menu(form, "MnuCSVOpen"));
+                Ui.Answer(Ui.FileDialog(csv), () => Ui.Menu(form, "MnuCSVOpen"));
                 Assert.Equal(8, Graph.aryLog.Count);
                 Assert.Equal(csv, Ui.Find<Label>(form, "fileInfoLabel").Text);
                 GraphTests.Load(form);

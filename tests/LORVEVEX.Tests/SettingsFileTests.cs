@@ -18,19 +18,6 @@ namespace LORVEVEX.Tests
             return folder;
         }
 
-        /// <summary>Chooses the path in a file dialog (a common dialog form); message boxes are answered as Ui.Answer does.</summary>
-        private static System.Func<Form, bool> fileDialog(string path)
-        {
-            return dialog =>
-            {
-                if (!dialog.GetType().FullName.Contains("CommonDialog"))
-                {
-                    return false;
-                }
-                Ui.ChooseFile(dialog, path);
-                return true;
-            };
-        }
 
         [Fact]
         public void ASavedSettingsFileOpensAgainAndNewReturnsToTheDefaults()
@@ -41,11 +28,11 @@ namespace LORVEVEX.Tests
             {
                 FpSpread hotWater = Ui.Find<FpSpread>(form, "setting01Spread");
                 Ui.Edit(hotWater, Code.DHW_tank_temp, 55);
-                var saved = Ui.Answer(fileDialog(path), () => Ui.Menu(form, "saveAsToolStripMenuItem"));
+                var saved = Ui.Answer(Ui.FileDialog(path), () => Ui.Menu(form, "saveAsToolStripMenuItem"));
                 Assert.True(File.Exists(path), string.Join("##", saved));
 
                 Ui.Edit(hotWater, Code.DHW_tank_temp, 45);
-                var opened = Ui.Answer(fileDialog(path), () => Ui.Menu(form, "openToolStripMenuItem"), DialogResult.No);
+                var opened = Ui.Answer(Ui.FileDialog(path), () => Ui.Menu(form, "openToolStripMenuItem"), DialogResult.No);
 
                 Assert.Equal("55", FrmMainRC.GetSpreadText(hotWater, Code.DHW_tank_temp));
                 Assert.Contains("saved.xls", form.Text);
@@ -72,7 +59,7 @@ namespace LORVEVEX.Tests
             FrmMainRC form = Ui.OpenMain();
             try
             {
-                var messages = Ui.Answer(fileDialog(path), () => Ui.Menu(form, "openToolStripMenuItem"));
+                var messages = Ui.Answer(Ui.FileDialog(path), () => Ui.Menu(form, "openToolStripMenuItem"));
                 Assert.Contains(messages, m => m.Contains(Ui.MessageText(FormId.MainRC, 120)));
             }
             finally
@@ -88,7 +75,7 @@ namespace LORVEVEX.Tests
             FrmMainRC form = Ui.OpenMain();
             try
             {
-                var messages = Ui.Answer(fileDialog(path), () => Ui.Find<Button>(form, "excelButton").PerformClick());
+                var messages = Ui.Answer(Ui.FileDialog(path), () => Ui.Find<Button>(form, "excelButton").PerformClick());
                 Assert.True(File.Exists(path), string.Join("##", messages));
 
                 C1XLBook book = CommonFunc.LoadExcel(path);

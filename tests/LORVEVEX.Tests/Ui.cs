@@ -199,6 +199,20 @@ namespace LORVEVEX.Tests
             return null;
         }
 
+        /// <summary>An answer for Ui.Answer that chooses the path in a file dialog (folder dialogs and message boxes are left to the default answer).</summary>
+        public static Func<Form, bool> FileDialog(string path)
+        {
+            return dialog =>
+            {
+                if (!dialog.GetType().FullName.Contains("CommonDialog") || dialog.Text.Contains("Folder"))
+                {
+                    return false;
+                }
+                ChooseFile(dialog, path);
+                return true;
+            };
+        }
+
         /// <summary>The user types a file's full path into a file dialog and confirms it.</summary>
         public static void ChooseFile(Form dialog, string path)
         {
