@@ -828,7 +828,8 @@ namespace LORVEVEX
                 }
                 else
                 {
-                    Close();
+                    // Closed once shown: under Mono, Application.Run does not end after a Close() inside Load.
+                    Shown += (s, e) => Close();
                     result = false;
                 }
 
@@ -3832,12 +3833,12 @@ namespace LORVEVEX
 
             Cell cell1 = getCell(spread, itemCodeSrc);
             Cell cell2 = getCell(spread, itemCodeDst);
-            // Copies the displayed text to the destination row in the same spread and to
-            // all-settings. Both codes must have rows in that spread.
+            // Copies the value to the destination row in the same spread and the displayed text
+            // to all-settings. Both codes must have rows in that spread.
             object data = cell1.Text;
             string itemcode = sv.GetText(cell2.Row.Index, (int)ColIndex.ItemCode);    // コピー先の項目コード
 
-            SetSpreadValue(spread, itemcode, data);
+            SetSpreadValue(spread, itemcode, cell1.Value);
             SetSpreadValue(allSettingSpread, itemcode, data);
         }
 

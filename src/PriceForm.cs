@@ -201,6 +201,12 @@ namespace LORVEVEX
             this.labelCopyFrom.Text = GetCaption(ItemId.CopyFrom);
             this.labelCopyTo.Text = GetCaption(ItemId.CopyTo);
             this.buttonCopy.Text = GetCaption(ItemId.Copy);
+
+            // A price is cut to its shown digits when its box is left.
+            foreach (PriceData.PriceId priceId in Enum.GetValues(typeof(PriceData.PriceId)))
+            {
+                getPriceTextBox(priceId).Leave += priceTextBox_Leave;
+            }
         }
 
         //okボタン

@@ -63,7 +63,10 @@ namespace LORVEVEX.Tests
                     {
                         return false;
                     }
-                    Ui.Find<NumericUpDown>(dialog, "price1TextBox").Value = 12.5m;
+                    // A typed price is cut to the digits shown when its box is left.
+                    Ui.Find<NumericUpDown>(dialog, "price1TextBox").Focus();
+                    Ui.Find<NumericUpDown>(dialog, "price1TextBox").Value = 20.25m;
+                    Ui.Find<NumericUpDown>(dialog, "price2TextBox").Focus();
                     TabControl seasons = Ui.Find<TabControl>(dialog, "settingTab");
                     for (int season = 0; season < 3; season++)
                     {
@@ -88,7 +91,7 @@ namespace LORVEVEX.Tests
                 PriceData data = (PriceData)CommonSetting.ScheduleData[(int)Code.Sv_Price];
                 Assert.True(data.IsSetting);
                 Assert.True(data.IsValid);
-                Assert.Equal(12.5m, data.GetPrice(PriceData.PriceId.P1));
+                Assert.Equal(20.2m, data.GetPrice(PriceData.PriceId.P1));
                 Assert.Equal(1, data.GetPriceId(Season.Season3, 3, 1));
             }
             finally

@@ -16,17 +16,20 @@ namespace LORVEVEX.Tests
             // The folder chosen in both folder dialogs: the card's SETTING folder.
             string folder = Path.Combine(Path.GetTempPath(), "lorvevex-sd-" + System.Guid.NewGuid().ToString("N"), "SETTING");
             Directory.CreateDirectory(folder);
-            FrmMainRC form = Ui.OpenMain(zone2: true, comDirectory: folder);
+            FrmMainRC form = Ui.OpenMain(valve: true, comDirectory: folder);
             try
             {
                 FpSpread all = Ui.Find<FpSpread>(form, "allSettingSpread");
                 Ui.Edit(Ui.Find<FpSpread>(form, "setting01Spread"), Code.DHW_tank_temp, 55);
                 Ui.Edit(Ui.Find<FpSpread>(form, "setting02Spread"), Code.Ht_Z2_Target_room_temp, "22.5");
+                // With 2-zone valves, zone 1's mode is copied to zone 2.
+                Ui.Pick(Ui.Find<FpSpread>(form, "setting02Spread"), Code.Ht_Z1_Operation_mode, "2");
                 var before = all.ActiveSheet;
                 string[] expected = Enumerable.Range(0, before.RowCount).Select(r => before.GetText(r, 8)).ToArray();
 
                 var written = Ui.Messages(() => Ui.Find<Button>(form, "writeButton").PerformClick());
                 Assert.Equal(16, Directory.GetFiles(folder, "*.DAT").Length);
+                Assert.Equal(2, File.ReadAllBytes(Path.Combine(folder, "6_AC.DAT"))[5]);
 
                 FrmMainRC.SetSpreadValue(Ui.Find<FpSpread>(form, "setting01Spread"), Code.DHW_tank_temp, 40);
                 var read = Ui.Messages(() => Ui.Find<Button>(form, "readButton").PerformClick(), DialogResult.No);

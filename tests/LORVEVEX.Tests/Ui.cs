@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
 using LORVEVEX;
 using Xunit;
 
@@ -158,6 +159,18 @@ namespace LORVEVEX.Tests
             spread.ActiveSheet.SetActiveCell(row, 8);
             spread.EditMode = true;
             spread.ActiveSheet.SetValue(row, 8, value);
+            spread.EditMode = false;
+        }
+
+        /// <summary>The user picks the list entry that holds the value in a setting cell's drop-down list.</summary>
+        public static void Pick(FpSpread spread, FrmMainRC.ItemCode code, string value)
+        {
+            int row = RowOf(spread, code);
+            spread.ActiveSheet.SetActiveCell(row, 8);
+            spread.EditMode = true;
+            var combo = (ComboBox)spread.EditingControl;
+            combo.SelectedIndex = System.Array.IndexOf(((ComboBoxCellType)spread.ActiveSheet.GetCellType(row, 8)).ItemData, value);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(combo, new object[] { System.EventArgs.Empty });
             spread.EditMode = false;
         }
 
