@@ -200,7 +200,7 @@ namespace LORVEVEX
                 return;
             }
             StringBuilder text = new StringBuilder();
-            text.AppendLine("Time\t" + string.Join("\t", Enum.GetNames(typeof(SD)).Take(Graph.aryLog[0].Length - 1)));
+            text.AppendLine("Time\t" + string.Join("\t", Enum.GetNames(typeof(SD)).Skip(1).Take(Graph.aryLog[0].Length - 1)));
             foreach (string[] row in Graph.aryLog)
             {
                 text.AppendLine(string.Join("\t", row));
@@ -213,6 +213,8 @@ namespace LORVEVEX
         private void btnPanelChange_Click(object sender, EventArgs e)
         {
             showTabPages(_current_page % pageCount() + 1);
+            // The tab now shown is drawn with the current data and settings.
+            TabGraph_View();
         }
 
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -223,6 +225,13 @@ namespace LORVEVEX
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             setControlEnable(true);
+            // A load that failed has shown its message; the rows read before it are not drawn.
+            if (!(bool)e.Result)
+            {
+                Graph.aryLog.Clear();
+                Graph.aryData.Clear();
+                return;
+            }
             gFnc.Data_Calc(_Date_From, _Date_To, _Time_Axis, _Ope);
             if (Graph.aryData.Count == 0)
             {

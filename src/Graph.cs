@@ -233,6 +233,8 @@ namespace LORVEVEX
             if (chart.Marker.Visible)
             {
                 chart.Marker.DateTimeValue = FrmGraph._Mark_Time < x[0] || FrmGraph._Mark_Time > x[x.Length - 1] ? x[0] : FrmGraph._Mark_Time;
+                // The form follows the marker as when the user moves it: marker time, time label and values.
+                markerChanged(chart.Marker, EventArgs.Empty);
             }
             chart.Visible = true;
             chart.Invalidate();

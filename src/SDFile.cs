@@ -107,7 +107,7 @@ namespace LORVEVEX
         /// </summary>
         private static bool TryParseDirPath(string dir, out int year, out int month, out int day)
         {
-            // The separator is a backslash only, so paths that use '/' never produce three parts.
+            // The separator is a backslash or the platform's own.
             string[] dirNames = dir.Substring(dir.Length - 10, 10).Split(new char[] { '\\', Path.DirectorySeparatorChar });
             if (dirNames.Length == 3 &&
                 (dirNames[0].Length == 4 && int.TryParse(dirNames[0], out year)) &&
@@ -187,7 +187,7 @@ namespace LORVEVEX
                     if (Directory.Exists(directory))
                     {
                         //対象ﾌｧｲﾙ存在チェック
-                        foreach (string filename in System.IO.Directory.GetFiles(directory, "??????.LOG"))
+                        foreach (string filename in System.IO.Directory.GetFiles(directory, "??????.LOG").OrderBy(name => name, StringComparer.Ordinal))
                         {
                             int hh, mm, ss;
                             if(TryParseLogPath(filename, out hh, out mm, out ss))

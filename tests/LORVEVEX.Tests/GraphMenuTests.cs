@@ -32,6 +32,10 @@ namespace LORVEVEX.Tests
                 float[][] drawn = series(chart);
 
                 Ui.Answer(Ui.FileDialog(csv), () => Ui.Menu(form, "MnuSaveAs"));
+                // Each column is headed by the item it holds; the rows are in time order.
+                string[] lines = File.ReadAllLines(csv);
+                Assert.Equal((int)SD.ITM_Hz_Compressor, Array.IndexOf(lines[0].Split('\t'), "ITM_Hz_Compressor"));
+                Assert.Equal(lines.Skip(1).OrderBy(line => line, StringComparer.Ordinal), lines.Skip(1));
                 Graph.aryLog.Clear();
                 Ui.Answer(Ui.FileDialog(csv), () => Ui.Menu(form, "MnuCSVOpen"));
                 Assert.Equal(8, Graph.aryLog.Count);
@@ -81,6 +85,9 @@ namespace LORVEVEX.Tests
                 C1Chart chart = Ui.Find<C1Chart>(form, "Chart1");
                 DateTime[] times = (DateTime[])chart.ChartGroups[0].ChartData.SeriesList[0].X.CopyDataOut();
                 float[] values = (float[])chart.ChartGroups[0].ChartData.SeriesList[0].Y.CopyDataOut();
+                // Turned on, the marker stands on the first point and shows its time and values.
+                Assert.Equal(times[0].ToString("dd/MM/yyyy HH:mm"), Ui.Find<Label>(form, "lblSelMark").Text);
+                Assert.Equal("(" + values[0] + ")", Ui.Find<Label>(form, "lblTB1_Val01").Text);
 
                 // The user drags the marker to 40% of the time axis: between the 3rd and 4th points.
                 var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;

@@ -82,6 +82,16 @@ namespace LORVEVEX.Tests
                 Assert.Equal(12, times.Length);
                 string[] log = Graph.aryLog.Single(r => r[0] == times[3].ToString("yyyy/MM/dd HH:mm:ss"));
                 Assert.Equal(float.Parse(log[Graph.T1_Y[2]]), outdoor[3]);
+
+                // Next tab group, hourly axis there, and back: each tab shown is drawn with the current data.
+                Button next = Ui.Find<Button>(form, "btnPanelChange");
+                next.PerformClick();
+                Assert.Equal(12, ((DateTime[])Ui.Find<C1Chart>(form, "Chart8").ChartGroups[0].ChartData.SeriesList[0].X.CopyDataOut()).Length);
+                Ui.Messages(() => Ui.Menu(form, "MnuAxisHour"));
+                next.PerformClick();
+                next.PerformClick();
+                string shown = Ui.Find<TabControl>(form, "TabGraph").SelectedTab.Name.Replace("tabPage", "Chart");
+                Assert.Equal(2, ((DateTime[])Ui.Find<C1Chart>(form, shown).ChartGroups[0].ChartData.SeriesList[0].X.CopyDataOut()).Length);
             }
             finally
             {
@@ -150,7 +160,7 @@ namespace LORVEVEX.Tests
         public void ALogWithABadChecksumIsRefused()
         {
             string logs = MakeLogs(2);
-            string file = Directory.GetFiles(Path.Combine(logs, "2026", "12", "01")).First();
+            string file = Path.Combine(logs, "2026", "12", "01", "001000.LOG");
             byte[] data = File.ReadAllBytes(file);
             data[511]++;
             File.WriteAllBytes(file, data);
@@ -160,6 +170,8 @@ namespace LORVEVEX.Tests
                 Ui.Messages(() => Ui.Menu(form, "MnuSDOpen"));
                 var messages = Load(form);
                 Assert.Contains(messages, m => m.Contains(Ui.MessageText(FormId.DataAnalysis, 60)));
+                // The log read before the bad one is not drawn.
+                Assert.Empty(Ui.Find<C1Chart>(form, "Chart1").ChartGroups[0].ChartData.SeriesList);
             }
             finally
             {
