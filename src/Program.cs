@@ -15,7 +15,6 @@ namespace LORVEVEX
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             _dirTeigi = Path.Combine(Application.StartupPath, "Teigi");
             CommonSetting.UseLanguage = CommonSetting.DefaultLanguage;
             CommonSetting.MultiLangInfo = new MultiLanguages((LanguageType)CommonSetting.UseLanguage);
