@@ -1462,20 +1462,20 @@ namespace LORVEVEX
                 sv.Cells[lastRow, (int)ColIndex.Setting].ForeColor = SystemColors.Control;
             }
 
-            // In valve mode, zone-2 items that mirror zone 1 are locked and greyed but keep their
-            // text visible.
-            if (!Is2ZoneValveEditableItem(_config, CommonFunc.Cast<int>(itemCode)))
-            {
-                sv.Cells[lastRow, (int)ColIndex.Setting].Locked = true;
-                sv.Cells[lastRow, (int)ColIndex.Setting].BackColor = SystemColors.Control;
-            }
-
             // 入力不可のコンボボックスはテキストセルにする
             if (sv.Cells[lastRow, (int)ColIndex.Setting].Locked)
             {
                 // On the all-settings sheet every row is locked, so all of them become text except
                 // the button rows of editable items.
                 cellType = new TextCellType();
+            }
+
+            // In valve mode, zone-2 items that mirror zone 1 are locked and greyed but keep their
+            // cell type, so a list row shows the label of the value copied from zone 1.
+            if (!Is2ZoneValveEditableItem(_config, CommonFunc.Cast<int>(itemCode)))
+            {
+                sv.Cells[lastRow, (int)ColIndex.Setting].Locked = true;
+                sv.Cells[lastRow, (int)ColIndex.Setting].BackColor = SystemColors.Control;
             }
 
             sv.Cells[lastRow, (int)ColIndex.Setting].CellType = cellType;

@@ -24,6 +24,9 @@ namespace LORVEVEX.Tests
                 Ui.Edit(Ui.Find<FpSpread>(form, "setting02Spread"), Code.Ht_Z2_Target_room_temp, "22.5");
                 // With 2-zone valves, zone 1's mode is copied to zone 2.
                 Ui.Pick(Ui.Find<FpSpread>(form, "setting02Spread"), Code.Ht_Z1_Operation_mode, "2");
+                // Zone 2's locked mode row shows the label zone 1 shows, not the bare value.
+                FpSpread temperature = Ui.Find<FpSpread>(form, "setting02Spread");
+                Assert.Equal(FrmMainRC.GetSpreadText(temperature, Code.Ht_Z1_Operation_mode), FrmMainRC.GetSpreadText(temperature, Code.Ht_Z2_Operation_mode));
                 var before = all.ActiveSheet;
                 string[] expected = Enumerable.Range(0, before.RowCount).Select(r => before.GetText(r, 8)).ToArray();
 
