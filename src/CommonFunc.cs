@@ -849,19 +849,19 @@ namespace LORVEVEX
             int maxCount = 0;
 
             // A separator at index 0 (for example ".5") is ignored. The inputs are checked in
-            // order, and a later one replaces maxCount only when its separator index is greater
-            // than the current count.
-            if (bufDecimalNum1 > 0 && bufDecimalNum1 > maxCount)
+            // order, and a later one replaces maxCount only when its number of decimal digits is
+            // greater than the current count.
+            if (bufDecimalNum1 > 0 && p1.Substring(bufDecimalNum1 + 1).Length > maxCount)
             {
                 maxCount = p1.Substring(bufDecimalNum1 + 1).Length;
             }
 
-            if (bufDecimalNum2 > 0 && bufDecimalNum2 > maxCount)
+            if (bufDecimalNum2 > 0 && p2.Substring(bufDecimalNum2 + 1).Length > maxCount)
             {
                 maxCount = p2.Substring(bufDecimalNum2 + 1).Length;
             }
 
-            if (bufDecimalNum3 > 0 && bufDecimalNum3 > maxCount)
+            if (bufDecimalNum3 > 0 && p3.Substring(bufDecimalNum3 + 1).Length > maxCount)
             {
                 maxCount = p3.Substring(bufDecimalNum3 + 1).Length;
             }
