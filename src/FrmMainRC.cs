@@ -2991,9 +2991,9 @@ namespace LORVEVEX
                     _isEditing = true;
                 }
 
-                if ( _config.IsEdit2ZoneValve )
+                if ( _config.IsEdit2ZoneValve && Is2ZoneONOFFBase(curItemCode) )
                 {
-                    Is2ZoneONOFFBase(curItemCode);
+                    copyZone1toZone2(false);
                 }
 
             }
@@ -3197,7 +3197,7 @@ namespace LORVEVEX
 
             if (spread.Equals(setting02Spread)) 
             {
-                var curItemCode = (int)sv.GetValue(e.Row, (int)ColIndex.ItemCode);
+                var curItemCode = CommonFunc.Cast<int>(sv.GetValue(e.Row, (int)ColIndex.ItemCode));
                 switch (curItemCode)
                 {
                     case (int)ItemCode.Ht_Z1_Operation_mode:
@@ -3224,7 +3224,7 @@ namespace LORVEVEX
 
             if (spread.Equals(setting03Spread))
             {
-                var curItemCode = (int)sv.GetValue(e.Row, (int)ColIndex.ItemCode);
+                var curItemCode = CommonFunc.Cast<int>(sv.GetValue(e.Row, (int)ColIndex.ItemCode));
                 if (_config.IsEdit2ZoneValve && FrmMainRC.Is2ZoneONOFFBase(curItemCode))
                 {
                     copyZone1toZone2(false);
@@ -3234,7 +3234,7 @@ namespace LORVEVEX
             // 追加熱源＿ブースター設定
             if (spread.Equals(setting06Spread))
             {
-                var curItemCode = (int)sv.GetValue(e.Row, (int)ColIndex.ItemCode);
+                var curItemCode = CommonFunc.Cast<int>(sv.GetValue(e.Row, (int)ColIndex.ItemCode));
 
                 // Booster items are kept equal in both directions: Sv_Boost_Heat1/2 copy into the
                 // _Sub rows and the _Sub rows copy back.
@@ -3259,7 +3259,7 @@ namespace LORVEVEX
             // 終日禁止設定チェック
             if (spread.Equals(setting04Spread))
             {
-                var curItemCode = (int)sv.GetValue(e.Row, (int)ColIndex.ItemCode);    // 対象項目
+                var curItemCode = CommonFunc.Cast<int>(sv.GetValue(e.Row, (int)ColIndex.ItemCode));    // 対象項目
 
                 // Each of these four combos rewrites the two schedule records named in its branch,
                 // keyed by the selected label OFF or ON.

@@ -27,6 +27,9 @@ namespace LORVEVEX.Tests
                 // Zone 2's locked mode row shows the label zone 1 shows, not the bare value.
                 FpSpread temperature = Ui.Find<FpSpread>(form, "setting02Spread");
                 Assert.Equal(FrmMainRC.GetSpreadText(temperature, Code.Ht_Z1_Operation_mode), FrmMainRC.GetSpreadText(temperature, Code.Ht_Z2_Operation_mode));
+                // A zone-1 value set in the cell's editor is copied to zone 2 as well.
+                Ui.Edit(temperature, Code.Ht_Z1_Target_flow_temp, 50);
+                Assert.Equal("50", FrmMainRC.GetSpreadText(temperature, Code.Ht_Z2_Target_flow_temp));
                 var before = all.ActiveSheet;
                 string[] expected = Enumerable.Range(0, before.RowCount).Select(r => before.GetText(r, 8)).ToArray();
 
