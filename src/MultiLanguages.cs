@@ -16,6 +16,9 @@ namespace LORVEVEX {
 		/// Dictionary(FormId,Dictionary(ItemId,Text)) </summary>
 		private Dictionary<int,Dictionary<string,string>> _setting;
 
+		/// <summary>読み込む言語</summary>
+		private LanguageType _languageCode;
+
 		/// <summary>フィールドへのインデックス</summary>
 		private enum FieldIndex {
 			FormId = 0,
@@ -25,6 +28,7 @@ namespace LORVEVEX {
 		}
 		
 		public MultiLanguages(LanguageType languageCode) {
+			_languageCode = languageCode;
 			_setting = new Dictionary<int,Dictionary<string,string>>();
 			loadSetting();
 		}
@@ -37,8 +41,8 @@ namespace LORVEVEX {
 			// Any failure while loading is swallowed, which can leave _setting empty or partly
 			// filled. Lookups then return empty strings.
 			try {
-				string languageSign = LangFunc.GetLanguageSign((LanguageType)CommonSetting.UseLanguage);
-				// The file name follows the current language sign, e.g. a sign "en" loads
+				string languageSign = LangFunc.GetLanguageSign(_languageCode);
+				// The file name follows the given language sign, e.g. a sign "en" loads
 				// Teigi\ItemSetting_en.xls under the startup folder.
 				book = CommonFunc.LoadExcel(System.IO.Path.Combine(Application.StartupPath,string.Format("Teigi\\ItemSetting_{0}.xls",languageSign)));
 				foreach(XLSheet sheet in book.Sheets) {
