@@ -451,7 +451,7 @@ namespace LORVEVEX
                     continue;
                 }
 
-                if (tempBox.Text.CompareTo(optionList[i]) > 0)
+                if (cboFrom.Text.CompareTo(optionList[i]) > 0)
                     break;
             }
 
