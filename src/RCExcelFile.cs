@@ -736,9 +736,9 @@ namespace LORVEVEX
 				{
 					if(FrmMainRC.IsEditableItem(this._config, itemCode) == true || FrmMainRC.Is2ZoneValveEditableItem(this._config, itemCode) == true)
 					{
-						// Items 154-157 show their text from Spread, unlike the other schedule
+						// Items 38 and 154-157 show their text from Spread, unlike the other schedule
 						// items, which show their sheet caption in parentheses.
-						if(itemCode >= 154 && itemCode <= 157)
+						if((itemCode >= 154 && itemCode <= 157) || itemCode == 38)
 						{
 							// Text drawn in the Control color counts as hidden, so it is exported
 							// as an empty cell.

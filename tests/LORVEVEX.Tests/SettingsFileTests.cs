@@ -84,6 +84,9 @@ namespace LORVEVEX.Tests
                 Assert.Contains(CommonSetting.MultiLangInfo.GetCaption(FormId.MainRC, 310), names);
                 Assert.DoesNotContain(CommonSetting.MultiLangInfo.GetCaption(FormId.MainRC, 410), names);
                 Assert.Equal("50", CommonFunc.GetExcelCellValue(book.Sheets[0], 2, 8));
+                // The second DHW schedule has no sheet of its own: the main sheet shows its setting.
+                FpSpread all = Ui.Find<FpSpread>(form, "allSettingSpread");
+                Assert.Equal(FrmMainRC.GetSpreadText(all, Code.Sc_Sch2_DHW), CommonFunc.GetExcelCellValue(book.Sheets[0], Ui.RowOf(all, Code.Sc_Sch2_DHW) + 1, 8));
                 Assert.Equal(9, book.Sheets[0].Columns.Count);
                 book.Dispose();
             }
