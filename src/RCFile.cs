@@ -1622,7 +1622,7 @@ namespace LORVEVEX
                     list.Add("");
 
                     // The tariff ID goes into the last column, and the middle columns stay empty.
-                    strData = Convert.ToString(Read_Mode(aryBinary[a + j * 2 + j + 2], Nibble.Low));
+                    strData = Convert.ToString(Read_P(aryBinary[a + j * 2 + j + 2]));
                     list.Add(strData);
 
                     arySetData.Add(list.ToArray());
