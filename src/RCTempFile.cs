@@ -59,6 +59,7 @@ namespace LORVEVEX
                 return false;
             }
 
+            directory = Path.GetDirectoryName(filepath);
             filename = Path.GetFileName(filepath);
             return true;
         }

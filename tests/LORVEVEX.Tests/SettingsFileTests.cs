@@ -37,6 +37,16 @@ namespace LORVEVEX.Tests
                 Assert.Equal("55", FrmMainRC.GetSpreadText(hotWater, Code.DHW_tank_temp));
                 Assert.Contains("saved.xls", form.Text);
 
+                // A file opened from another folder is saved back there, not into the folder of the last save.
+                string copy = Path.Combine(tempFolder(), "saved.xls");
+                File.Copy(path, copy);
+                byte[] first = File.ReadAllBytes(path);
+                Ui.Answer(Ui.FileDialog(copy), () => Ui.Menu(form, "openToolStripMenuItem"), DialogResult.No);
+                Ui.Edit(hotWater, Code.DHW_tank_temp, 60);
+                Ui.Messages(() => Ui.Menu(form, "saveToolStripMenuItem"));
+                Assert.Equal(first, File.ReadAllBytes(path));
+                Assert.NotEqual(first, File.ReadAllBytes(copy));
+
                 // New, with the question answered No (do not keep), goes back to the defaults.
                 Ui.Edit(hotWater, Code.DHW_tank_temp, 45);
                 Ui.Messages(() => Ui.Menu(form, "newToolStripMenuItem"), DialogResult.No);
