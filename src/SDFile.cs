@@ -254,6 +254,10 @@ namespace LORVEVEX
 					fs.Close();
 				}
 			}
+			if ( bin.Count < length )
+			{
+				return ( false );
+			}
 			ushort	sum		= 0;
 			// Sums bytes 0 to length-2 into a ushort that wraps around. The last byte is excluded
 			// because it is the stored check value.
@@ -1002,16 +1006,25 @@ namespace LORVEVEX
                                                 FrmGraph._Date_To.Minute.ToString("00"), out FrmGraph._Date_To);
                             break;
                         // A month folder replaces the year and month, and keeps each date's day,
-                        // hour and minute.
+                        // hour and minute, with the day limited to the last day of that month.
                         case 2:
+                            int selYear, selMonth;
+                            int dayFrom = FrmGraph._Date_From.Day;
+                            int dayTo = FrmGraph._Date_To.Day;
+                            if (int.TryParse(dates[0], out selYear) && int.TryParse(dates[1], out selMonth) &&
+                                selYear >= 1 && selYear <= 9999 && selMonth >= 1 && selMonth <= 12)
+                            {
+                                dayFrom = Math.Min(dayFrom, DateTime.DaysInMonth(selYear, selMonth));
+                                dayTo = Math.Min(dayTo, DateTime.DaysInMonth(selYear, selMonth));
+                            }
                             DateTime.TryParse(dates[0].ToString() + "/" +
                                                 dates[1].ToString() + "/" +
-                                                FrmGraph._Date_From.Day.ToString("00") + " " +
+                                                dayFrom.ToString("00") + " " +
                                                 FrmGraph._Date_From.Hour.ToString("00") + ":" +
                                                 FrmGraph._Date_From.Minute.ToString("00"), out FrmGraph._Date_From);
                             DateTime.TryParse(dates[0].ToString() + "/" +
                                                 dates[1].ToString() + "/" +
-                                                FrmGraph._Date_To.Day.ToString("00") + " " +
+                                                dayTo.ToString("00") + " " +
                                                 FrmGraph._Date_To.Hour.ToString("00") + ":" +
                                                 FrmGraph._Date_To.Minute.ToString("00"), out FrmGraph._Date_To);
                             break;

@@ -157,7 +157,7 @@ namespace LORVEVEX.Tests
         }
 
         [Fact]
-        public void ALogWithABadChecksumIsRefused()
+        public void ALogCutShortOrWithABadChecksumIsRefused()
         {
             string logs = MakeLogs(2);
             string file = Path.Combine(logs, "2026", "12", "01", "001000.LOG");
@@ -171,6 +171,12 @@ namespace LORVEVEX.Tests
                 var messages = Load(form);
                 Assert.Contains(messages, m => m.Contains(Ui.MessageText(FormId.DataAnalysis, 60)));
                 // The log read before the bad one is not drawn.
+                Assert.Empty(Ui.Find<C1Chart>(form, "Chart1").ChartGroups[0].ChartData.SeriesList);
+
+                // A log cut short is refused as well.
+                File.WriteAllBytes(file, data.Take(300).ToArray());
+                Assert.Empty(Load(form));
+                Assert.Empty(Graph.aryLog);
                 Assert.Empty(Ui.Find<C1Chart>(form, "Chart1").ChartGroups[0].ChartData.SeriesList);
             }
             finally
