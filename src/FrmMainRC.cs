@@ -2549,7 +2549,7 @@ namespace LORVEVEX
         {
             var rowIndex = -1;
             var colIndex = 0;
-            allSettingSpread.Search(0, itemCode.ToString(), false, true, true, false, 0, (int)ColIndex.ItemCode, allSettingSpread.ActiveSheet.RowCount - 1, 9, ref rowIndex, ref colIndex);
+            allSettingSpread.Search(0, itemCode.ToString(), false, true, true, false, 0, (int)ColIndex.ItemCode, allSettingSpread.ActiveSheet.RowCount - 1, (int)ColIndex.ItemCode, ref rowIndex, ref colIndex);
 
             if (rowIndex >= 0)
             {
@@ -2774,7 +2774,7 @@ namespace LORVEVEX
             var spread = getSpread(tabNo);
             var rowIndex = -1;
             var colIndex = 0;
-            spread.Search(0, itemCode.ToString(), false, true, true, false, 0, (int)ColIndex.ItemCode, spread.ActiveSheet.RowCount - 1, 9, ref rowIndex, ref colIndex);
+            spread.Search(0, itemCode.ToString(), false, true, true, false, 0, (int)ColIndex.ItemCode, spread.ActiveSheet.RowCount - 1, (int)ColIndex.ItemCode, ref rowIndex, ref colIndex);
 
             if (rowIndex >= 0)
             {

@@ -724,14 +724,12 @@ namespace LORVEVEX
 			cellStyle.AlignVert = XLAlignVertEnum.Top;
 			cellStyle.WordWrap = false;
 			SheetView view = this._spread.ActiveSheet;
-			Int32 col = 8;
+			Int32 col = (int)FrmMainRC.ColIndex.Setting;
 			for(int row = 0; row < view.Rows.Count; row++)
 			{
-				// Excel row is offset by one because row 0 is the header styled above. Column 8
-				// holds the setting value.
+				// Excel row is offset by one because row 0 is the header styled above.
 				XLCell cell = sheet[row + 1, col];
-				// Spread column 9 holds the item code for the row.
-				int itemCode = CommonFunc.Cast<int>(view.GetValue(row, 9));
+				int itemCode = CommonFunc.Cast<int>(view.GetValue(row, (int)FrmMainRC.ColIndex.ItemCode));
 				if(FrmMainRC.IsOperationData(itemCode) == true || FrmMainRC.IsPriceData(itemCode) == true)
 				{
 					if(FrmMainRC.IsEditableItem(this._config, itemCode) == true || FrmMainRC.Is2ZoneValveEditableItem(this._config, itemCode) == true)
@@ -769,9 +767,8 @@ namespace LORVEVEX
 					}
 					else
 					{
-						// Spread column 11 holds the input type. Types 1 and 2 are written as
-						// decimals so the values stay numeric in Excel.
-						int inputType = CommonFunc.Cast<int>(view.GetValue(row, 11));
+						// Number inputs are written as decimals so the values stay numeric in Excel.
+						int inputType = CommonFunc.Cast<int>(view.GetValue(row, (int)FrmMainRC.ColIndex.InputType));
 						if(this.isNumericType(inputType) == true)
 						{
 							cell.SetValue(CommonFunc.Cast<decimal>(view.GetValue(row, col)), cellStyle);
@@ -797,8 +794,8 @@ namespace LORVEVEX
 		{
 			switch(inputType)
 			{
-				case 1:
-				case 2:
+				case (int)FrmMainRC.InputType.TextNum:
+				case (int)FrmMainRC.InputType.NumCombo:
 					return true;
 				default:
 					return false;

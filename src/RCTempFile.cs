@@ -538,9 +538,8 @@ namespace LORVEVEX
 
                 for (int r = 0; r < spreadSheet.RowCount; r++)
                 {
-                    // Column 9 of each grid row holds the item code. It decides which tab's spread
-                    // the value is read from.
-                    string key = spreadSheet.GetText(r, 9);
+                    // The item code decides which tab's spread the value is read from.
+                    string key = spreadSheet.GetText(r, (int)FrmMainRC.ColIndex.ItemCode);
                     int tabNo = _frmRC.getTabNo(CommonFunc.Cast<int>(key));
                     object val = FrmMainRC.GetSpreadValue(_frmRC.getSpread(tabNo), key);
 
