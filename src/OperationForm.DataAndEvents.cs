@@ -448,11 +448,7 @@ namespace LORVEVEX
                     compTime.CompareTo(optionList[i]) < 0)
                 {
                     optionList.Remove(optionList[i]);
-                    continue;
                 }
-
-                if (cboFrom.Text.CompareTo(optionList[i]) > 0)
-                    break;
             }
 
             string oldText = cboTo.Text;
