@@ -867,11 +867,11 @@ namespace LORVEVEX
         private void setColWidthMenuEnabled()
         {
             bool flag = false;
-            // Only the first eight columns are compared, and only when more than eight saved
-            // widths exist. Otherwise the menu stays disabled.
+            // Columns 0-8 (through the Setting column) are compared, only when more than eight
+            // saved widths exist. Otherwise the menu stays disabled.
             if (_config.SpreadColumnWidths.Length > 8 )
             {
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i <= 8; i++)
                 {
                     if (_colWidth[i] != _config.SpreadColumnWidths[i])
                     {
@@ -1874,12 +1874,14 @@ namespace LORVEVEX
 
         private void implementNewFile()
         {
-            // Spread defaults come first, then schedules and the static store, so a new file keeps
-            // nothing from the last one.
+            // Lists are widened before the defaults go in, then spread defaults, schedules and the
+            // static store are reset, and the lists and locks are narrowed again.
+            initComboControls(false);
             setSpreadDefaultValue();
             setInitialCell();
             initScheduleData();
             loadDefault();
+            initComboControls(true);
 
             _isEditing = false;
             _tempFilename = string.Empty;
@@ -3339,11 +3341,13 @@ namespace LORVEVEX
         /// <param name="e">イベントデータ</param>
         private void settingToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The current config is saved before the dialog and reloaded after OK.
+            Config.Save<MainRCFTC6Config>(_config);
             using (var dlg = new MainRCOptionForm())
             {
                 if (DialogResult.OK == dlg.ShowDialog(this))
                 {
-                    // Reloads the stored config, then reapplies column visibility.
+                    // Reloads the config the dialog stored, then reapplies column visibility.
                     Config.Load<MainRCFTC6Config>(out _config);
                     setVisibleColumns();
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using LORVEVEX;
@@ -49,18 +50,25 @@ namespace LORVEVEX.Tests
             try
             {
                 FpSpread first = Ui.Find<FpSpread>(form, "setting01Spread");
-                float width = first.ActiveSheet.Columns[2].Width;
-                int edge = (int)(first.ActiveSheet.Columns[0].Width + first.ActiveSheet.Columns[1].Width + width);
-                // The user drags the right edge of the third column header 40 pixels to the right.
-                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-                foreach (var step in new[] { Tuple.Create("OnMouseDown", edge), Tuple.Create("OnMouseMove", edge + 40), Tuple.Create("OnMouseUp", edge + 40) })
+                // The user drags the right edge of a column header 40 pixels to the right.
+                Action<int> drag = column =>
                 {
-                    typeof(Control).GetMethod(step.Item1, flags).Invoke(first, new object[] { new MouseEventArgs(MouseButtons.Left, 1, step.Item2, 5, 0) });
+                    int edge = (int)Enumerable.Range(0, column + 1).Sum(c => first.ActiveSheet.Columns[c].Width);
+                    var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    foreach (var step in new[] { Tuple.Create("OnMouseDown", edge), Tuple.Create("OnMouseMove", edge + 40), Tuple.Create("OnMouseUp", edge + 40) })
+                    {
+                        typeof(Control).GetMethod(step.Item1, flags).Invoke(first, new object[] { new MouseEventArgs(MouseButtons.Left, 1, step.Item2, 5, 0) });
+                    }
+                };
+                // The third column, then the Setting column: each width goes to every grid and can be returned.
+                foreach (int column in new[] { 2, 8 })
+                {
+                    float width = first.ActiveSheet.Columns[column].Width;
+                    drag(column);
+                    Assert.Equal(width + 40, Ui.Find<FpSpread>(form, "allSettingSpread").ActiveSheet.Columns[column].Width);
+                    Ui.Menu(form, "returnColWidthToolStripMenuItem");
+                    Assert.Equal(width, Ui.Find<FpSpread>(form, "setting04Spread").ActiveSheet.Columns[column].Width);
                 }
-
-                Assert.Equal(width + 40, Ui.Find<FpSpread>(form, "allSettingSpread").ActiveSheet.Columns[2].Width);
-                Ui.Menu(form, "returnColWidthToolStripMenuItem");
-                Assert.Equal(width, Ui.Find<FpSpread>(form, "setting04Spread").ActiveSheet.Columns[2].Width);
             }
             finally
             {

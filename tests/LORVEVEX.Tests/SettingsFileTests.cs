@@ -23,7 +23,7 @@ namespace LORVEVEX.Tests
         public void ASavedSettingsFileOpensAgainAndNewReturnsToTheDefaults()
         {
             string path = Path.Combine(tempFolder(), "saved.xls");
-            FrmMainRC form = Ui.OpenMain();
+            FrmMainRC form = Ui.OpenMain(zone2: true, cooling: true);
             try
             {
                 FpSpread hotWater = Ui.Find<FpSpread>(form, "setting01Spread");
@@ -42,15 +42,30 @@ namespace LORVEVEX.Tests
                 File.Copy(path, copy);
                 byte[] first = File.ReadAllBytes(path);
                 Ui.Answer(Ui.FileDialog(copy), () => Ui.Menu(form, "openToolStripMenuItem"), DialogResult.No);
+                // Option > Setting > OK keeps the folder of the file opened.
+                Ui.Answer(dialog =>
+                {
+                    Ui.Find<Button>(dialog, "okButton").PerformClick();
+                    return true;
+                }, () => Ui.Menu(form, "settingToolStripMenuItem"));
                 Ui.Edit(hotWater, Code.DHW_tank_temp, 60);
                 Ui.Messages(() => Ui.Menu(form, "saveToolStripMenuItem"));
                 Assert.Equal(first, File.ReadAllBytes(path));
                 Assert.NotEqual(first, File.ReadAllBytes(copy));
 
-                // New, with the question answered No (do not keep), goes back to the defaults.
+                // New, with the question answered No (do not keep), goes back to the defaults,
+                // with the lists and locks of a fresh start: zone 2's full mode list, silent end locked.
+                FpSpread temperature = Ui.Find<FpSpread>(form, "setting02Spread");
+                FpSpread service = Ui.Find<FpSpread>(form, "setting06Spread");
+                string zone2Mode = FrmMainRC.GetSpreadText(temperature, Code.Ht_Z2_Operation_mode);
                 Ui.Edit(hotWater, Code.DHW_tank_temp, 45);
+                Ui.Pick(temperature, Code.Ht_Z1_Operation_mode, "4");
+                Ui.Pick(service, Code.Sv_Silent_Time_Start, "06:00");
+                Assert.False(service.ActiveSheet.Cells[Ui.RowOf(service, Code.Sv_Silent_Time_End), 8].Locked);
                 Ui.Messages(() => Ui.Menu(form, "newToolStripMenuItem"), DialogResult.No);
                 Assert.Equal("50", FrmMainRC.GetSpreadText(hotWater, Code.DHW_tank_temp));
+                Assert.Equal(zone2Mode, FrmMainRC.GetSpreadText(temperature, Code.Ht_Z2_Operation_mode));
+                Assert.True(service.ActiveSheet.Cells[Ui.RowOf(service, Code.Sv_Silent_Time_End), 8].Locked);
                 Assert.DoesNotContain("saved.xls", form.Text);
             }
             finally

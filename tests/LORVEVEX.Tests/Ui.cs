@@ -162,14 +162,16 @@ namespace LORVEVEX.Tests
             spread.EditMode = false;
         }
 
-        /// <summary>The user picks the list entry that holds the value in a setting cell's drop-down list.</summary>
+        /// <summary>The user picks the list entry that holds the value (or text) in a setting cell's drop-down list.</summary>
         public static void Pick(FpSpread spread, FrmMainRC.ItemCode code, string value)
         {
             int row = RowOf(spread, code);
             spread.ActiveSheet.SetActiveCell(row, 8);
             spread.EditMode = true;
             var combo = (ComboBox)spread.EditingControl;
-            combo.SelectedIndex = System.Array.IndexOf(((ComboBoxCellType)spread.ActiveSheet.GetCellType(row, 8)).ItemData, value);
+            var cellType = (ComboBoxCellType)spread.ActiveSheet.GetCellType(row, 8);
+            // A list without data values (times) is picked by its text.
+            combo.SelectedIndex = System.Array.IndexOf(cellType.ItemData ?? cellType.Items, value);
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(combo, new object[] { System.EventArgs.Empty });
             spread.EditMode = false;
         }
