@@ -834,11 +834,11 @@ namespace LORVEVEX
 
             // カンマの場合
             var decimalSeparator = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            // Only on a comma-decimal culture, and only when all three inputs had "." at index 0,
+            // Only on a comma-decimal culture, and only when none of the three inputs holds ".",
             // is the search repeated with the culture's separator.
             if (decimalSeparator.Equals(","))
             {
-                if (bufDecimalNum1 == 0 && bufDecimalNum2 == 0 && bufDecimalNum3 == 0)
+                if (bufDecimalNum1 < 0 && bufDecimalNum2 < 0 && bufDecimalNum3 < 0)
                 {
                     bufDecimalNum1 = p1.IndexOf(decimalSeparator);
                     bufDecimalNum2 = p2.IndexOf(decimalSeparator);

@@ -942,7 +942,7 @@ namespace LORVEVEX
                 tar.Text = sou.Text;
                 tar = getPriceIdCombo(target, count);
                 sou = getPriceIdCombo(source, count);
-                tar.SelectedValue = sou.SelectedValue;
+                tar.SelectedValue = CommonFunc.Cast<int>(sou.SelectedValue);
             }
             this._nowResetting = false;
         }

@@ -732,7 +732,7 @@ namespace LORVEVEX
 				int itemCode = CommonFunc.Cast<int>(view.GetValue(row, (int)FrmMainRC.ColIndex.ItemCode));
 				if(FrmMainRC.IsOperationData(itemCode) == true || FrmMainRC.IsPriceData(itemCode) == true)
 				{
-					if(FrmMainRC.IsEditableItem(this._config, itemCode) == true || FrmMainRC.Is2ZoneValveEditableItem(this._config, itemCode) == true)
+					if(FrmMainRC.IsEditableItem(this._config, itemCode) == true && FrmMainRC.Is2ZoneValveEditableItem(this._config, itemCode) == true)
 					{
 						// Items 38 and 154-157 show their text from Spread, unlike the other schedule
 						// items, which show their sheet caption in parentheses.

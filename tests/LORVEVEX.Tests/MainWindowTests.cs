@@ -66,5 +66,20 @@ namespace LORVEVEX.Tests
                 form.Dispose();
             }
         }
+
+        [Fact]
+        public void ANumberListKeepsTheDecimalsOfItsStepOnACommaCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(new[] { "10,0", "10,5", "11,0" }, CommonFunc.GetComboNumList("10", "11", "0,5", false));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

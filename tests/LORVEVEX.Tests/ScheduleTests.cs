@@ -67,6 +67,8 @@ namespace LORVEVEX.Tests
                     Ui.Find<NumericUpDown>(dialog, "price1TextBox").Focus();
                     Ui.Find<NumericUpDown>(dialog, "price1TextBox").Value = 20.25m;
                     Ui.Find<NumericUpDown>(dialog, "price2TextBox").Focus();
+                    // Copy from Monday before it has a tariff: the days are left without one.
+                    Ui.Find<Button>(dialog, "buttonCopy").PerformClick();
                     TabControl seasons = Ui.Find<TabControl>(dialog, "settingTab");
                     for (int season = 0; season < 3; season++)
                     {

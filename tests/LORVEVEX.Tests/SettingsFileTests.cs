@@ -112,6 +112,11 @@ namespace LORVEVEX.Tests
                 // The second DHW schedule has no sheet of its own: the main sheet shows its setting.
                 FpSpread all = Ui.Find<FpSpread>(form, "allSettingSpread");
                 Assert.Equal(FrmMainRC.GetSpreadText(all, Code.Sc_Sch2_DHW), CommonFunc.GetExcelCellValue(book.Sheets[0], Ui.RowOf(all, Code.Sc_Sch2_DHW) + 1, 8));
+                // The category leaves cooling and boiler out: their schedules and the price read "-----".
+                foreach (Code left in new[] { Code.Sc_Sch1_Cooling_Z1, Code.Sc_Sch1_Cooling_Z2, Code.Sc_Sch2_Cooling_Z1, Code.Sv_Price })
+                {
+                    Assert.Equal("-----", CommonFunc.GetExcelCellValue(book.Sheets[0], Ui.RowOf(all, left) + 1, 8));
+                }
                 Assert.Equal(9, book.Sheets[0].Columns.Count);
                 book.Dispose();
             }
