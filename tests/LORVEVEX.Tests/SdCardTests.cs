@@ -1,7 +1,9 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
 using LORVEVEX;
 using Xunit;
 using Code = LORVEVEX.FrmMainRC.ItemCode;
@@ -30,6 +32,11 @@ namespace LORVEVEX.Tests
                 // A zone-1 value set in the cell's editor is copied to zone 2 as well.
                 Ui.Edit(temperature, Code.Ht_Z1_Target_flow_temp, 50);
                 Assert.Equal("50", FrmMainRC.GetSpreadText(temperature, Code.Ht_Z2_Target_flow_temp));
+                // The lowest value item 187's list offers and the highest of item 139's fit the card's format.
+                FpSpread service = Ui.Find<FpSpread>(form, "setting06Spread");
+                Func<Code, string[]> offered = code => ((ComboBoxCellType)service.ActiveSheet.GetCellType(Ui.RowOf(service, code), 8)).ItemData;
+                Ui.Pick(service, Code.Sv_HtSource_Hybrid_Temp, offered(Code.Sv_HtSource_Hybrid_Temp).OrderBy(double.Parse).First());
+                Ui.Pick(service, Code.Sv_Interim_Comp_Max, offered(Code.Sv_Interim_Comp_Max).OrderBy(double.Parse).Last());
                 var before = all.ActiveSheet;
                 string[] expected = Enumerable.Range(0, before.RowCount).Select(r => before.GetText(r, 8)).ToArray();
 
