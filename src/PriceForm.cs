@@ -251,9 +251,11 @@ namespace LORVEVEX
         {
             // Every PriceId needs a matching price box. Months are read only for seasons 2 and 3,
             // because season 1 has no month combos.
+            // An emptied box stores no price, so the missing-price check can find it.
             foreach (PriceData.PriceId priceId in Enum.GetValues(typeof(PriceData.PriceId)))
             {
-                _tempData.SetPrice(priceId, CommonFunc.Cast<decimal?>(getPriceTextBox(priceId).Value));
+                NumericUpDown textBox = getPriceTextBox(priceId);
+                _tempData.SetPrice(priceId, string.IsNullOrEmpty(textBox.Text) ? null : CommonFunc.Cast<decimal?>(textBox.Value));
             }
             _tempData.SetMonth(PriceData.SeasonType.Season2, CommonFunc.Cast<int>(season2FromComboBox.SelectedValue), CommonFunc.Cast<int>(season2ToComboBox.SelectedValue));
             _tempData.SetMonth(PriceData.SeasonType.Season3, CommonFunc.Cast<int>(season3FromComboBox.SelectedValue), CommonFunc.Cast<int>(season3ToComboBox.SelectedValue));
@@ -545,11 +547,13 @@ namespace LORVEVEX
                 NumericUpDown textBox = getPriceTextBox(price);
                 decimal? value = _tempData.GetPrice(price);
                 // NumericUpDown throws when Value is set outside Minimum to Maximum (0.001 to 999
-                // here). Values that are out of range, or have no value, leave the box at its
-                // current value. The "f3" format rounds to three places, so 12.3456 becomes
-                // "12.346".
+                // here). Values that are out of range leave the box at its current value; a price
+                // with no value empties the box. The "f3" format rounds to three places, so
+                // 12.3456 becomes "12.346".
                 if (value.HasValue && textBox.Minimum <= value && value <= textBox.Maximum)
                     textBox.Value = CommonFunc.Cast<decimal>(CommonFunc.decimalCut(string.Format("{0:f" + textBox.DecimalPlaces + "}", value)));
+                else if (!value.HasValue)
+                    textBox.Text = string.Empty;
             }
             //適応開始月・終了月
             season2FromComboBox.SelectedValue = _tempData.GetMonthFrom(PriceData.SeasonType.Season2);
